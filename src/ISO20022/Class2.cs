@@ -31,9 +31,9 @@ namespace ISO20022
 
         public override string ToString()
         {
-            // The amount uses Swedish grouping, with non-breaking spaces swapped for plain spaces,
-            // e.g. 1234.5 gives "1 234,50".
-            return $"{FakturanrEllerOcr} ({Belopp.ToString("N2", CultureInfo.CreateSpecificCulture("sv-SE")).Replace('\u00A0', ' ')})";
+            // The amount uses Swedish grouping, with non-breaking spaces swapped for plain spaces
+            // and the minus sign (U+2212) for '-', e.g. -1234.5 gives "-1 234,50".
+            return $"{FakturanrEllerOcr} ({Belopp.ToString("N2", CultureInfo.CreateSpecificCulture("sv-SE")).Replace('\u00A0', ' ').Replace('\u2212', '-')})";
         }
     }
 
