@@ -72,6 +72,14 @@ namespace ISO20022.Tests
             var cdtr = batches[0].Descendants(Ns + "Cdtr").Single();
             Assert.Equal(new[] { "Leverantören AB", "Storgatan 1", "11122", "Stockholm", "SE" },
                 new[] { "Nm", "StrtNm", "PstCd", "TwnNm", "Ctry" }.Select(n => Text(cdtr, n)));
+
+            // Ett tecken som XML inte tillåter får serialiseringen att kasta; filen ska ändå vara stängd
+            var fil = Path.GetTempFileName();
+            var trasig = new Pain001Document(new Payer(PayerBankEnum.Handelsbanken, "5050-1055"));
+            trasig.AddPayment(new Payment("C", 1m, Betaldag, "Mottagaren\u0001 AB", "5555-5555", true, false, new FakturaRef[0]));
+            Assert.Throws<InvalidOperationException>(() => trasig.SaveToFile(fil));
+            using (new FileStream(fil, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+            File.Delete(fil);
         }
 
         [Fact]

@@ -91,11 +91,9 @@ namespace ISO20022
              * 
              */ 
             var serializer = new XmlSerializer(typeof(PAIN001.Document));
-            // The writer is not in a using block, so if Serialize throws, the file handle stays
-            // open until finalization. StreamWriter also overwrites an existing file.
-            var tw = new StreamWriter(filename);
-            serializer.Serialize(tw, _document);
-            tw.Close();
+            // The writer is closed even if Serialize throws. StreamWriter overwrites an existing file.
+            using (var tw = new StreamWriter(filename))
+                serializer.Serialize(tw, _document);
             
         }
 
