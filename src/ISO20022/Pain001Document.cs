@@ -170,7 +170,7 @@ namespace ISO20022
                 var paymentOne = _createOnePayment(betnr, pmt);
 
                 paymentBatches.Add(
-                    _cretePaymentBatchModel(pmt.Betaldatum, paymentOne, agtid, pmt.PaymentMethodISO, betnr)
+                    _createPaymentBatchModel(pmt.Betaldatum, paymentOne, agtid, pmt.PaymentMethodISO, betnr)
                     
                     );
 
@@ -259,7 +259,7 @@ namespace ISO20022
          *  skapa upp en batchpost med standard information och bäddar in den betalningspost vi vill betala här
          * 
          */
-        private PaymentInstructionInformation3 _cretePaymentBatchModel(DateTime betdat, CreditTransferTransactionInformation10 payment, OrganisationIdentification4 bankavtal, PaymentMethod3Code pmtMtd, int betnr)
+        private PaymentInstructionInformation3 _createPaymentBatchModel(DateTime betdat, CreditTransferTransactionInformation10 payment, OrganisationIdentification4 bankavtal, PaymentMethod3Code pmtMtd, int betnr)
         {
             // PmtInfId is the message id plus the batch number, e.g. "240305140709-3". It is
             // unique within the document only because betnr increases for each batch.
